@@ -1,0 +1,57 @@
+using UnityEngine;
+using UnityEngine.UI;
+public class lossmanager : MonoBehaviour {
+	public Text Wins;
+	int wins;
+	int money;
+	int week;
+	int exp;
+	int addexp;
+
+	// Use this for initialization
+	void Start () {
+		if (PlayerPrefs.HasKey ("value")) 
+		{
+			PlayerPrefs.GetInt("value");
+		}
+
+		if (PlayerPrefs.HasKey ("cash")) 
+		{
+			money = PlayerPrefs.GetInt("cash");
+		}
+
+		if (PlayerPrefs.HasKey ("odd")) 
+		{
+			PlayerPrefs.GetInt("odd");
+		}
+
+		if (PlayerPrefs.HasKey ("weeks")) 
+		{
+			week = PlayerPrefs.GetInt("weeks");
+		}
+		if (PlayerPrefs.HasKey ("exp")) 
+		{
+			exp = PlayerPrefs.GetInt("exp");
+		}
+		wins = PlayerPrefs.GetInt ("value");
+		addexp = PlayerPrefs.GetInt ("value");
+
+	}
+	
+	// Update is called once per frame
+	void Update () {
+		Wins.text = "-£" + wins;
+	
+	}
+
+	public void Returntohome()
+	{
+		exp += addexp;
+		PlayerPrefs.SetInt ("exp", exp);
+		week++;
+		PlayerPrefs.SetInt ("weeks", week);
+		Application.LoadLevel ("main");
+		
+		PlayerPrefs.SetInt ("loss", wins);
+	}
+}
