@@ -1,0 +1,55 @@
+using UnityEngine;
+using Xunit;
+
+// The rules the screens rest on.
+public class RuleTests : Screen {
+	[Fact]
+	public void StakeNeverGoesAboveCashDividedBySelections () {
+		Prefs (("cash", 250), ("Game1t", 1), ("Game2t", 1), ("Game4t", 3));
+		Scene stake = Open (typeof (BetVal));
+		stake.Press ("ninepress");
+		stake.Press ("timesHunn");
+		Assert.Equal ("£ 83 +", stake.Texts () ["BetVal.Val"]);
+	}
+
+	[Fact]
+	public void SlipSendsToSeasonEndTheNextYearAndGameOver () {
+		Prefs (("cash", 250), ("years", 1), ("weeks", 16));
+		Assert.Equal ("SeasonEnd", Open (typeof (OddsManager)).Level);
+		Prefs (("weeks", 33));
+		Assert.Equal ("0", Open (typeof (OddsManager)).Level);
+		Assert.Equal (2, PlayerPrefs.GetInt ("years"));
+		Assert.Equal (1, PlayerPrefs.GetInt ("weeks"));
+		Prefs (("cash", 0));
+		Assert.Equal ("Gameover", Open (typeof (OddsManager)).Level);
+	}
+
+	[Fact]
+	public void GameOverAfterTheFreeCashRestartsTheCareer () {
+		Prefs (("use1", 1), ("cash", 0), ("weeks", 9), ("years", 2), ("exp", 700));
+		Scene over = Open (typeof (GOmanager));
+		Assert.Equal ("start From the beginning", over.Texts () ["GOmanager.ono"]);
+		Assert.Equal ("Reset", over.Texts () ["GOmanager.free"]);
+		over.Press ("freecash");
+		Assert.Equal ("main", over.Level);
+		Assert.Equal (new[] { 250, 1, 1, 0 }, new[] { "cash", "weeks", "years", "exp" }.Select (PlayerPrefs.GetInt));
+	}
+
+	[Theory]
+	[InlineData (0, "Student", 1000)]
+	[InlineData (60000, "Learner", 100000)]
+	[InlineData (200000, "Semi-Pro", 250000)]
+	[InlineData (500000, "Risk Taker", 750000)]
+	[InlineData (1000000, "Gambler", 2500000)]
+	[InlineData (3000000, "Sure Thing", 5000000)]
+	[InlineData (6000000, "Pro", 10000000)]
+	[InlineData (20000000, "Insider", 25000000)]
+	[InlineData (30000000, "king", 50000000)]
+	public void ProfileRankFollowsExp (int exp, string rank, int next) {
+		Prefs (("exp", exp));
+		Scene profile = Open (typeof (ProfileManager));
+		profile.Frame ();
+		Assert.Equal (rank, profile.Texts () ["ProfileManager.Rank"]);
+		Assert.Equal (exp + "/" + next, profile.Texts () ["ProfileManager.exp"]);
+	}
+}
