@@ -4,6 +4,16 @@ using Xunit;
 // The rules the screens rest on.
 public class RuleTests : Screen {
 	[Fact]
+	public void FixturesNameEightTeamsEveryWeekOfEveryYear () {
+		for (int year = 1; year <= 10; year++)
+			for (int week = 1; week <= 31; week++)
+				if (week != 16) {
+					Prefs (("years", year), ("weeks", week));
+					Assert.Equal (8, Open (typeof (FixtureManager)).Texts ().Values.Distinct ().Count (value => value != null));
+				}
+	}
+
+	[Fact]
 	public void StakeNeverGoesAboveCashDividedBySelections () {
 		Prefs (("cash", 250), ("Game1t", 1), ("Game2t", 1), ("Game4t", 3));
 		Scene stake = Open (typeof (BetVal));

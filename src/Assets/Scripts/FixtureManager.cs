@@ -131,7 +131,7 @@ public class FixtureManager : MonoBehaviour {
 				Team7.text = "Southerners";
 				Team1.text = "Red Pandas FC";
 				Team3.text = "Inter Wanderers";
-				Team8.text = "Blue City";
+				Team4.text = "Blue City";
 				Team2.text = "The Brummies";
 				Team5.text = "PeirView FC";
 				
@@ -176,7 +176,7 @@ public class FixtureManager : MonoBehaviour {
 				Team7.text = "South London";
 				Team1.text = "Inter Wanderers";
 				Team3.text = "Peacocks FC";
-				Team2.text = "The Cherries";
+				Team5.text = "The Cherries";
 				Team8.text = "N.W Wanderers";
 				
 			}
@@ -231,7 +231,7 @@ public class FixtureManager : MonoBehaviour {
 				Team3.text = "South London";
 				Team7.text = "Inter Wanderers";
 				Team6.text = "Peacocks FC";
-				Team1.text = "The Brummies";
+				Team5.text = "The Brummies";
 				Team4.text = "N.W Wanderers";
 				
 			}
@@ -378,7 +378,7 @@ public class FixtureManager : MonoBehaviour {
 				Team3.text = "South London";
 				Team7.text = "Inter Wanderers";
 				Team6.text = "Peacocks FC";
-				Team1.text = "The Brummies";
+				Team5.text = "The Brummies";
 				Team4.text = "N.W Wanderers";
 				
 			}
@@ -461,7 +461,7 @@ public class FixtureManager : MonoBehaviour {
 				Team8.text = "Geordie Boys";
 				Team4.text = "Blue City";
 				Team6.text = "PeirView FC";
-				Team8.text = "N.W Wanderers";
+				Team5.text = "N.W Wanderers";
 				
 			}
 			if (PlayerPrefs.GetInt ("weeks") == 10) {
@@ -470,7 +470,7 @@ public class FixtureManager : MonoBehaviour {
 				Team7.text = "Southerners";
 				Team1.text = "Red Pandas FC";
 				Team3.text = "Inter Wanderers";
-				Team8.text = "Blue City";
+				Team4.text = "Blue City";
 				Team2.text = "The Brummies";
 				Team5.text = "PeirView FC";
 				
@@ -515,7 +515,7 @@ public class FixtureManager : MonoBehaviour {
 				Team7.text = "South London";
 				Team1.text = "Inter Wanderers";
 				Team3.text = "Peacocks FC";
-				Team2.text = "The Cherries";
+				Team5.text = "The Cherries";
 				Team8.text = "N.W Wanderers";
 				
 			}
@@ -570,7 +570,7 @@ public class FixtureManager : MonoBehaviour {
 				Team3.text = "South London";
 				Team7.text = "Inter Wanderers";
 				Team6.text = "Peacocks FC";
-				Team1.text = "The Brummies";
+				Team5.text = "The Brummies";
 				Team4.text = "N.W Wanderers";
 				
 			}
@@ -718,7 +718,7 @@ public class FixtureManager : MonoBehaviour {
 				Team3.text = "South London";
 				Team7.text = "Inter Wanderers";
 				Team6.text = "Peacocks FC";
-				Team1.text = "The Brummies";
+				Team5.text = "The Brummies";
 				Team4.text = "N.W Wanderers";
 				
 			}
