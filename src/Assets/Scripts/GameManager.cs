@@ -29,7 +29,7 @@ public class GameManager : MonoBehaviour
 	void Start () 
 	{
 
-		played = PlayerPrefs.GetInt("nomo");
+		played = PlayerPrefs.GetInt("Tut");
 		if(played == 0)
 		{
 			Application.LoadLevel("Tutorial");

@@ -1,0 +1,30 @@
+using UnityEngine;
+using Xunit;
+
+public class SingleMatchTests : Screen {
+	[Fact]
+	public void SingleMatchSlipStaysOpenAfterTheTutorialAndPlacesABet () {
+		Prefs (("Tut", 1), ("cash", 250), ("years", 1), ("weeks", 2));
+		Scene slip = Open (typeof (GameManager));
+		Assert.False (slip.Ended);
+		Assert.Equal ("£ 250", slip.Texts () ["GameManager.Money"]);
+		slip.Press ("TeamtwoSelect");
+		slip.Press ("OnVVPress");
+		slip.Press ("OnVVPress");
+		slip.Press ("OnVVPress");
+		slip.Press ("OnVPress");
+		Assert.Equal ("£20", slip.Texts () ["GameManager.BetValue"]);
+		slip.Press ("OnPlaceBet");
+		Assert.Equal ("PlayMatch", slip.Level);
+		Assert.Equal (new[] { 2, 20 }, new[] { "Pteam", "value" }.Select (PlayerPrefs.GetInt));
+		Assert.Equal (slip.Texts () ["GameManager.Odds2"], PlayerPrefs.GetInt ("odd") + "/1");
+		PlayerPrefs.DeleteKey ("Tut");
+		Assert.Equal ("Tutorial", Open (typeof (GameManager)).Level);
+	}
+
+	[Fact]
+	public void SingleMatchSlipSendsToGameOverWithNoCash () {
+		Prefs (("Tut", 1), ("cash", 0), ("weeks", 2));
+		Assert.Equal ("Gameover", Open (typeof (GameManager)).Level);
+	}
+}
