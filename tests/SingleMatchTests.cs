@@ -23,6 +23,18 @@ public class SingleMatchTests : Screen {
 	}
 
 	[Fact]
+	public void SingleMatchStakeNeverGoesAboveCash () {
+		Prefs (("Tut", 1), ("cash", 25), ("weeks", 2));
+		Scene slip = Open (typeof (GameManager));
+		slip.Press ("TeamoneSelect");
+		for (int press = 0; press < 3; press++)
+			slip.Press ("OnVVPress");
+		slip.Frame ();
+		Assert.Equal ("£25", slip.Texts () ["GameManager.BetValue"]);
+		Assert.Equal (25, PlayerPrefs.GetInt ("value"));
+	}
+
+	[Fact]
 	public void SingleMatchSlipSendsToGameOverWithNoCash () {
 		Prefs (("Tut", 1), ("cash", 0), ("weeks", 2));
 		Assert.Equal ("Gameover", Open (typeof (GameManager)).Level);

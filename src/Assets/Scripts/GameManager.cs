@@ -95,6 +95,7 @@ public class GameManager : MonoBehaviour
 		if(betv > money)
 		{
 			betv = money;
+			PlayerPrefs.SetInt("value", betv);
 		}
 		
 	}
