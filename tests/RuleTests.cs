@@ -3,6 +3,27 @@ using Xunit;
 
 // The rules the screens rest on.
 public class RuleTests : Screen {
+	// As after a week: game 1 not picked; games 2, 3 and 4 picked home, draw and away, at odds 2, 3 and 4.
+	[Fact]
+	public void MatchDaySettlesEveryPickedGameByItsScore () {
+		for (int run = 0; run < 20; run++) {
+			PlayerPrefs.DeleteAll ();
+			Prefs (("cash", 250), ("value", 10), ("sing", 3), ("Game1t", 0), ("Game2t", 1), ("Game2", 2), ("Game3t", 2), ("Game3", 3), ("Game4t", 3), ("Game4", 4));
+			Scene day = Open (typeof (GameDay));
+			day.Finish ();
+			int won = 0, lost = 0;
+			for (int game = 2; game <= 4; game++) {
+				int home = Shown (day, "GameDay.T" + (2 * game - 1) + "g"), away = Shown (day, "GameDay.T" + 2 * game + "g");
+				if ((home > away ? 1 : home == away ? 2 : 3) == game - 1)
+					won += 10 * game;
+				else
+					lost += 10;
+			}
+			Assert.Equal (won, PlayerPrefs.GetInt ("win"));
+			Assert.Equal (250 - lost, PlayerPrefs.GetInt ("cash"));
+		}
+	}
+
 	[Fact]
 	public void FixturesNameEightTeamsEveryWeekOfEveryYear () {
 		for (int year = 1; year <= 10; year++)

@@ -157,22 +157,18 @@ public class GameDay : MonoBehaviour
 		if(PlayerPrefs.HasKey("Game1t"))
 		{
 			if(PlayerPrefs.GetInt("Game1t") >= 1){checkgameone();}
-			else{return;}
 		}
 		if(PlayerPrefs.HasKey("Game2t"))
 		{
 			if(PlayerPrefs.GetInt("Game2t") >= 1){checkgametwo();}
-			else{return;}
 		}
 		if(PlayerPrefs.HasKey("Game3t"))
 		{
 			if(PlayerPrefs.GetInt("Game3t") >= 1){checkgamethree();}
-			else{return;}
 		}
 		if(PlayerPrefs.HasKey("Game4t"))
 		{
 			if(PlayerPrefs.GetInt("Game4t") >= 1){checkgamefour();}
-			else{return;}
 		}
 	}
 
