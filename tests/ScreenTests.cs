@@ -99,6 +99,12 @@ public class ScreenTests : Screen {
 	}
 
 	[Fact]
+	public void WeekWithNoLostPickShowsNoLoss () {
+		Prefs (("cash", 250), ("win", 30), ("value", 10), ("sing", 1), ("BetLoss", 0));
+		Assert.Null (Open (typeof (WeekRep)).Texts () ["WeekRep.loss"]);
+	}
+
+	[Fact]
 	public void SingleMatchOpensWinOrLoseByThePick () {
 		Prefs (("Pteam", 3), ("value", 20));
 		Scene match = Open (typeof (MatchManager));

@@ -44,7 +44,7 @@ public class WeekRep : MonoBehaviour {
 			wins.text ="£ " + win;
 		}
 
-		if (PlayerPrefs.HasKey ("BetLoss")) {
+		if (PlayerPrefs.GetInt ("BetLoss") >= 1) {
 			
 			loss.text = "£ " + PlayerPrefs.GetInt ("value");	
 			if (PlayerPrefs.HasKey ("sing")) 
