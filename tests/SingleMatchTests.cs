@@ -35,6 +35,18 @@ public class SingleMatchTests : Screen {
 	}
 
 	[Fact]
+	public void WonMatchIsPaidOnTheNextSlip () {
+		Prefs (("Tut", 1), ("cash", 250), ("weeks", 2), ("exp", 5), ("value", 20), ("odd", 4));
+		Scene won = Open (typeof (winmanager));
+		Assert.Equal ("£80", won.Texts () ["winmanager.Wins"]);
+		won.Press ("Returntohome");
+		Assert.Equal ("main", won.Level);
+		Assert.Equal (new[] { 85, 3 }, new[] { "exp", "weeks" }.Select (PlayerPrefs.GetInt));
+		Open (typeof (GameManager));
+		Assert.Equal (330, PlayerPrefs.GetInt ("cash"));
+	}
+
+	[Fact]
 	public void SingleMatchSlipSendsToGameOverWithNoCash () {
 		Prefs (("Tut", 1), ("cash", 0), ("weeks", 2));
 		Assert.Equal ("Gameover", Open (typeof (GameManager)).Level);
