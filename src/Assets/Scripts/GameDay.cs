@@ -50,10 +50,10 @@ public class GameDay : MonoBehaviour
 
 		if(PlayerPrefs.HasKey("value"))
 		{
-			Betv.text = "Your Bet: " + "£ " + PlayerPrefs.GetInt("value");
+			Betv.text = "Your Bet: £ " + PlayerPrefs.GetInt("value");
 			if(PlayerPrefs.HasKey("sing")&& PlayerPrefs.GetInt("sing") >= 2)
 			{
-				Betv.text = "Your Bet: " + "£ " + (PlayerPrefs.GetInt("value")* (PlayerPrefs.GetInt("sing")));
+				Betv.text = "Your Bet: £ " + PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("sing");
 			}
 		}
 
@@ -62,14 +62,14 @@ public class GameDay : MonoBehaviour
 	// Update is called once per frame
 	void Update () 
 	{
-		T1g.text = string.Empty + g1;
-		T2g.text = string.Empty + g2;
-		T3g.text = string.Empty + g3;
-		T4g.text = string.Empty + g4;
-		T5g.text = string.Empty + g5;
-		T6g.text = string.Empty + g6;
-		T7g.text = string.Empty + g7;
-		T8g.text = string.Empty + g8;
+		T1g.text = g1.ToString();
+		T2g.text = g2.ToString();
+		T3g.text = g3.ToString();
+		T4g.text = g4.ToString();
+		T5g.text = g5.ToString();
+		T6g.text = g6.ToString();
+		T7g.text = g7.ToString();
+		T8g.text = g8.ToString();
 
 		PlayerPrefs.SetInt("win", wins + wins2 + wins3 + wins4);
 	
@@ -178,7 +178,7 @@ public class GameDay : MonoBehaviour
 
 		if(G1w == 1 && PlayerPrefs.GetInt("Game1t") == 1)
 		{
-			wins = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game1"));
+			wins = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game1");
 		}
 		if(G1w == 1 && PlayerPrefs.GetInt("Game1t") > 1)
 		{
@@ -188,7 +188,7 @@ public class GameDay : MonoBehaviour
 		}
 		if(G1w == 2 && PlayerPrefs.GetInt("Game1t") == 2)
 		{
-			wins = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game1"));
+			wins = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game1");
 		}
 		if(G1w == 2 && PlayerPrefs.GetInt("Game1t") == 1)
 		{
@@ -204,7 +204,7 @@ public class GameDay : MonoBehaviour
 		}
 		if(G1w == 3 && PlayerPrefs.GetInt("Game1t") == 3)
 		{
-			wins = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game1"));
+			wins = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game1");
 		}
 		if(G1w == 3 && PlayerPrefs.GetInt("Game1t") < 3)
 		{
@@ -220,7 +220,7 @@ public class GameDay : MonoBehaviour
 		
 		if(G2w == 1 && PlayerPrefs.GetInt("Game2t") == 1)
 		{
-			wins2 = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game2"));
+			wins2 = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game2");
 		}
 		if(G2w == 1 && PlayerPrefs.GetInt("Game2t") > 1)
 		{
@@ -229,7 +229,7 @@ public class GameDay : MonoBehaviour
 		}
 		if(G2w == 2 && PlayerPrefs.GetInt("Game2t") == 2)
 		{
-			wins2 = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game2"));
+			wins2 = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game2");
 		}
 		if(G2w == 2 && PlayerPrefs.GetInt("Game2t") == 1)
 		{
@@ -243,7 +243,7 @@ public class GameDay : MonoBehaviour
 		}
 		if(G2w == 3 && PlayerPrefs.GetInt("Game2t") == 3)
 		{
-			wins2 = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game2"));
+			wins2 = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game2");
 		}
 		if(G2w == 3 && PlayerPrefs.GetInt("Game2t") < 3)
 		{
@@ -258,7 +258,7 @@ public class GameDay : MonoBehaviour
 		
 		if(G3w == 1 && PlayerPrefs.GetInt("Game3t") == 1)
 		{
-			wins3 = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game3"));
+			wins3 = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game3");
 		}
 		if(G3w == 1 && PlayerPrefs.GetInt("Game3t") > 1)
 		{
@@ -267,7 +267,7 @@ public class GameDay : MonoBehaviour
 		}
 		if(G3w == 2 && PlayerPrefs.GetInt("Game3t") == 2)
 		{
-			wins3 = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game3"));
+			wins3 = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game3");
 		}
 		if(G3w == 2 && PlayerPrefs.GetInt("Game3t") == 1)
 		{
@@ -281,7 +281,7 @@ public class GameDay : MonoBehaviour
 		}
 		if(G3w == 3 && PlayerPrefs.GetInt("Game3t") == 3)
 		{
-			wins3 = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game3"));
+			wins3 = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game3");
 		}
 		if(G3w == 3 && PlayerPrefs.GetInt("Game3t") < 3)
 		{
@@ -296,7 +296,7 @@ public class GameDay : MonoBehaviour
 
 		if(G4w == 1 && PlayerPrefs.GetInt("Game4t") == 1)
 		{
-			wins4 = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game4"));
+			wins4 = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game4");
 		}
 		if(G4w == 1 && PlayerPrefs.GetInt("Game4t") > 1)
 		{
@@ -305,7 +305,7 @@ public class GameDay : MonoBehaviour
 		}
 		if(G4w == 2 && PlayerPrefs.GetInt("Game4t") == 2)
 		{
-			wins4 = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game4"));
+			wins4 = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game4");
 		}
 		if(G4w == 2 && PlayerPrefs.GetInt("Game4t") == 1)
 		{
@@ -319,7 +319,7 @@ public class GameDay : MonoBehaviour
 		}
 		if(G4w == 3 && PlayerPrefs.GetInt("Game4t") == 3)
 		{
-			wins4 = (PlayerPrefs.GetInt("value") )*( PlayerPrefs.GetInt("Game4"));
+			wins4 = PlayerPrefs.GetInt("value") * PlayerPrefs.GetInt("Game4");
 		}
 		if(G4w == 3 && PlayerPrefs.GetInt("Game4t") < 3)
 		{

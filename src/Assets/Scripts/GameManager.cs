@@ -64,7 +64,7 @@ public class GameManager : MonoBehaviour
 	{
 		Year.text = "Year " + PlayerPrefs.GetInt("years");
 		Week.text = "Week " + PlayerPrefs.GetInt("weeks");
-		Money.text = "£ " + +PlayerPrefs.GetInt("cash");
+		Money.text = "£ " + PlayerPrefs.GetInt("cash");
 		BetValue.text = "£" + betv;
 
 		week = PlayerPrefs.GetInt("weeks");

@@ -25,23 +25,17 @@ public class MatchManager : MonoBehaviour {
 		G1h2 = Random.Range(0,3);
 		G2h2 = Random.Range(0,3);
 
-		if(PlayerPrefs.HasKey("Pteam"))
-		{
-			PlayerPrefs.GetInt("Pteam");
-		}
-
-
 		if(PlayerPrefs.HasKey("value"))
 		{
-			Yourbet.text = "Your Bet: " + "£ " + PlayerPrefs.GetInt("value");
+			Yourbet.text = "Your Bet: £ " + PlayerPrefs.GetInt("value");
 		}
 	}
 	
 	// Update is called once per frame
 	void Update () {
 
-		t1g.text = string.Empty + G1;
-		t2g.text = string.Empty + G2;
+		t1g.text = G1.ToString();
+		t2g.text = G2.ToString();
 	
 	}
 

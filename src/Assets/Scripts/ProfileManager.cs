@@ -13,15 +13,13 @@ public class ProfileManager : MonoBehaviour {
 	 void Start()
 	{
 		
-		PlayerPrefs.GetInt ("cash");
-		PlayerPrefs.GetInt ("exp");
 		Exp = PlayerPrefs.GetInt ("exp");
 	}
 
 	 void Update()
 	{
 		Cash.text = "£" + PlayerPrefs.GetInt ("cash");
-		exp.text = "" + PlayerPrefs.GetInt ("exp") + "/" + tnl;
+		exp.text = PlayerPrefs.GetInt ("exp") + "/" + tnl;
 
 		if (Exp < 1000) {
 

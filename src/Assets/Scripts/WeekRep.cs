@@ -30,10 +30,10 @@ public class WeekRep : MonoBehaviour {
 		bets = PlayerPrefs.GetInt ("win");
 
 
-		money = money += bets;
+		money += bets;
 		PlayerPrefs.SetInt ("cash",money);
 
-		exp = exp += bets; 
+		exp += bets;
 		PlayerPrefs.SetInt("exp", exp);
 	}
 

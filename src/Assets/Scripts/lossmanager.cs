@@ -10,19 +10,9 @@ public class lossmanager : MonoBehaviour {
 
 	// Use this for initialization
 	void Start () {
-		if (PlayerPrefs.HasKey ("value")) 
-		{
-			PlayerPrefs.GetInt("value");
-		}
-
 		if (PlayerPrefs.HasKey ("cash")) 
 		{
 			money = PlayerPrefs.GetInt("cash");
-		}
-
-		if (PlayerPrefs.HasKey ("odd")) 
-		{
-			PlayerPrefs.GetInt("odd");
 		}
 
 		if (PlayerPrefs.HasKey ("weeks")) 
