@@ -40,7 +40,7 @@ public class StoreManager : MonoBehaviour {
 
     public void Item6()
     {
-        iapManager.Instance.buy2mil();
+        iapManager.Instance.Buy2mil();
     }
 
     public void backtomain()

@@ -57,7 +57,7 @@ namespace Stores
             controller.InitiatePurchase(cash1mil);
         }
 
-        public void buy2mil()
+        public void Buy2mil()
         {
             controller.InitiatePurchase(cash2mil);
         }
