@@ -3,7 +3,7 @@ using UnityEngine.UI;
 
 public class BetVal : MonoBehaviour {
 	private int Betval;
-	private int BT;
+	private int selections;
 	private int money;
 	private int sodd1;
 	private int sodd2;
@@ -27,9 +27,9 @@ public class BetVal : MonoBehaviour {
 	
 	// Update is called once per frame
 	void Update () {
-		if (BT >= 1) {
-			stake.text = BT + " x";
-			PlayerPrefs.SetInt("sing",BT);
+		if (selections >= 1) {
+			stake.text = selections + " x";
+			PlayerPrefs.SetInt("sing",selections);
 		}
 
 		if (Betval * PlayerPrefs.GetInt ("sing") > money) {
@@ -116,19 +116,19 @@ public class BetVal : MonoBehaviour {
 
 		if (PlayerPrefs.HasKey ("Game1t")&&PlayerPrefs.GetInt ("Game1t")!=0) {
 			Debug.Log("why?");
-			BT++;
+			selections++;
 		} 
 		
 		if (PlayerPrefs.HasKey ("Game2t")&&PlayerPrefs.GetInt ("Game2t")!=0) {
-			BT++;
+			selections++;
 		} 
 		
 		if (PlayerPrefs.HasKey ("Game3t")&&PlayerPrefs.GetInt ("Game3t")!=0) {
-			BT++;
+			selections++;
 		} 
 		
 		if (PlayerPrefs.HasKey ("Game4t")&&PlayerPrefs.GetInt ("Game4t")!=0) {
-			BT++;
+			selections++;
 		} 
 	
 

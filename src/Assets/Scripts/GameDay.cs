@@ -31,7 +31,7 @@ public class GameDay : MonoBehaviour
 
 	private int money;
 	private int acca;
-	private int BL;
+	private int lostBets;
 
 	private int G1w;
 	private int G2w;
@@ -333,18 +333,18 @@ public class GameDay : MonoBehaviour
 	public void betloss()
 	{
 		Debug.Log("BSDude");
-		BL++;
-		PlayerPrefs.SetInt("BetLoss", BL);
+		lostBets++;
+		PlayerPrefs.SetInt("BetLoss", lostBets);
 	}
 
 	IEnumerator bufferfinnish()
 	{
 		yield return new WaitForSeconds(4f);
 
-		if(PlayerPrefs.GetInt("sing") >= 1 && BL >=1)
+		if(PlayerPrefs.GetInt("sing") >= 1 && lostBets >=1)
 		{
 
-			money -= (PlayerPrefs.GetInt("value") * BL);
+			money -= (PlayerPrefs.GetInt("value") * lostBets);
 			PlayerPrefs.SetInt("cash", money);
 		}
 		Application.LoadLevel("win");

@@ -40,7 +40,7 @@ public class OddsManager : MonoBehaviour
 	private int g4o2;
 	private int g4o3;
 
-	private int Bodds;
+	private int selections;
 
 	private int G1Team;
 	private int G2Team;
@@ -139,8 +139,8 @@ public class OddsManager : MonoBehaviour
 
 
 
-		Bodds = t1 + t2 + t3 + t4;
-		Boddst.text = Bodds + " Selections";
+		selections = t1 + t2 + t3 + t4;
+		Boddst.text = selections + " Selections";
 		
 	}
 
@@ -284,7 +284,7 @@ public class OddsManager : MonoBehaviour
 		if(PlayerPrefs.GetInt("value") < 10){return;}
 		Application.LoadLevel("PlayMatch");
 
-		PlayerPrefs.SetInt("Bodd", Bodds);
+		PlayerPrefs.SetInt("Bodd", selections);
 	}
 
 	public void Profile()

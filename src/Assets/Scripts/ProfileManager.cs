@@ -5,7 +5,7 @@ public class ProfileManager : MonoBehaviour {
 	public Text Rank;
 	public Text exp;
 	public Text Cash;
-	int tnl;
+	int nextRankExp;
 	int Exp;
 
 
@@ -19,7 +19,7 @@ public class ProfileManager : MonoBehaviour {
 	 void Update()
 	{
 		Cash.text = "£" + PlayerPrefs.GetInt ("cash");
-		exp.text = PlayerPrefs.GetInt ("exp") + "/" + tnl;
+		exp.text = PlayerPrefs.GetInt ("exp") + "/" + nextRankExp;
 
 		if (Exp < 1000) {
 
@@ -67,7 +67,7 @@ public class ProfileManager : MonoBehaviour {
 	public void Student()
 	{
 
-		tnl = 1000;
+		nextRankExp = 1000;
 
 		Rank.text = "Student";
 
@@ -75,58 +75,58 @@ public class ProfileManager : MonoBehaviour {
 
 	public void Amature()
 	{
-		tnl = 50000;
+		nextRankExp = 50000;
 		Rank.text = "Amature";
 	}
 
 	public void Learner()
 	{
-		tnl = 100000;
+		nextRankExp = 100000;
 		Rank.text = "Learner";
 	}
 
 	public void SemiPro()
 	{
-		tnl = 250000;
+		nextRankExp = 250000;
 		Rank.text = "Semi-Pro";
 	}
 
 	public void RiskTaker()
 	{
 		
-		tnl = 750000;
+		nextRankExp = 750000;
 		Rank.text = "Risk Taker";
 	}
 
 	public void Gambler()
 	{	
-		tnl = 2500000;
+		nextRankExp = 2500000;
 		Rank.text = "Gambler";
 	}
 
 	public void SureThing()
 	{
 		
-		tnl = 5000000;
+		nextRankExp = 5000000;
 		Rank.text = "Sure Thing";
 	}
 
 	public void Pro()
 	{
-		tnl = 10000000;
+		nextRankExp = 10000000;
 		Rank.text = "Pro";
 	}
 
 	public void inside()
 	{
-		tnl = 25000000;
+		nextRankExp = 25000000;
 		Rank.text = "Insider";
 
 	}
 
 	public void King()
 	{
-		tnl = 50000000;
+		nextRankExp = 50000000;
 		Rank.text = "king";
 	}
 

@@ -3,7 +3,7 @@ using UnityEngine.UI;
 public class WeekRep : MonoBehaviour {
 	public Text wins;
 	public Text loss;
-	int bets;
+	int winnings;
 	int win;
 	int lose;
 	int Weeks;
@@ -27,13 +27,13 @@ public class WeekRep : MonoBehaviour {
 			exp = PlayerPrefs.GetInt ("exp");
 		}
 
-		bets = PlayerPrefs.GetInt ("win");
+		winnings = PlayerPrefs.GetInt ("win");
 
 
-		money += bets;
+		money += winnings;
 		PlayerPrefs.SetInt ("cash",money);
 
-		exp += bets;
+		exp += winnings;
 		PlayerPrefs.SetInt("exp", exp);
 	}
 

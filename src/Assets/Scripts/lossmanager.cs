@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 public class lossmanager : MonoBehaviour {
 	public Text Wins;
-	int wins;
+	int loss;
 	int money;
 	int week;
 	int exp;
@@ -23,14 +23,14 @@ public class lossmanager : MonoBehaviour {
 		{
 			exp = PlayerPrefs.GetInt("exp");
 		}
-		wins = PlayerPrefs.GetInt ("value");
+		loss = PlayerPrefs.GetInt ("value");
 		addexp = PlayerPrefs.GetInt ("value");
 
 	}
 	
 	// Update is called once per frame
 	void Update () {
-		Wins.text = "-£" + wins;
+		Wins.text = "-£" + loss;
 	
 	}
 
@@ -42,6 +42,6 @@ public class lossmanager : MonoBehaviour {
 		PlayerPrefs.SetInt ("weeks", week);
 		Application.LoadLevel ("main");
 		
-		PlayerPrefs.SetInt ("loss", wins);
+		PlayerPrefs.SetInt ("loss", loss);
 	}
 }
