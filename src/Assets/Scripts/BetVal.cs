@@ -5,11 +5,6 @@ public class BetVal : MonoBehaviour {
 	private int Betval;
 	private int selections;
 	private int money;
-	private int sodd1;
-	private int sodd2;
-	private int sodd3;
-	private int sodd4;
-	private int sodds;
 	private int Acca;
 	public Text Val;
 	public Text stake;

@@ -23,14 +23,12 @@ public class GameDay : MonoBehaviour
 	private int g6;
 	private int g7;
 	private int g8;
-	private int Bet;
 	private int wins;
 	private int wins2;
 	private int wins3;
 	private int wins4;
 
 	private int money;
-	private int acca;
 	private int lostBets;
 
 	private int G1w;

@@ -11,8 +11,6 @@ public class OddsManager : MonoBehaviour
 	private int year;
 	private int week;
 
-	private int wins;
-
 	public  Text G1o1;
 	public  Text G1o2;
 	public  Text G1o3;
@@ -47,11 +45,6 @@ public class OddsManager : MonoBehaviour
 	private int G3Team;
 	private int G4Team;
 
-	private int bet1;
-	private int bet2;
-	private int bet3;
-	private int bet4;
-	
 	private int t1;
 	private int t2;
 	private int t3;

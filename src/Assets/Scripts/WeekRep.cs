@@ -5,7 +5,6 @@ public class WeekRep : MonoBehaviour {
 	public Text loss;
 	int winnings;
 	int win;
-	int lose;
 	int Weeks;
 	int exp;
 	int money;
